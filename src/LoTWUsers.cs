@@ -8,6 +8,10 @@ namespace ZalleDor
     /// </summary>
     public static class LoTWUsers
     {
+        /// <summary>
+        /// LoTW user callsigns
+        /// </summary>
+        public static List<string> CallsignList = new List<string>();
 
         /// <summary>
         /// Check if a callsign is in the callsign list
@@ -16,9 +20,7 @@ namespace ZalleDor
         /// <returns></returns>
         public static Boolean CheckIfInList(string call)
         {
-            // Every callsign, including null or empty, gets false here, so callers never see a
-            // match from this list.
-            return false;
+            return CallsignList.Contains(call);
         }
 
 
