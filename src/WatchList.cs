@@ -37,12 +37,11 @@ namespace ZalleDor
                     foreach (string Rec in oFileRecs)
                     {
                         VariablesWatchListRecords Vars = new VariablesWatchListRecords();
-                        // A line with no comma yields fewer than two fields, and the index below
-                        // throws; the catch then ends the load with the records read so far kept.
+                        // A line with no comma is a callsign with an empty note.
                         List<string> oRecDelimiteRecsd = StringFunctions.ParseCommaDelimitedData(Rec);
                         ///Watchlist is commma delimited call, note
                         Vars.Call = oRecDelimiteRecsd[0];
-                        Vars.Description = oRecDelimiteRecsd[1];
+                        Vars.Description = oRecDelimiteRecsd.Count > 1 ? oRecDelimiteRecsd[1] : "";
                         WatchListRecords.WatchlistRecords.Add(Vars);
                     }
                 }

@@ -14,7 +14,7 @@ namespace ZalleDor
             Directory.CreateDirectory(Path.Combine(root, "ACLog"));
             MainWorker.userPathSettings = Path.Combine(root, "ARRL-Int-DX");
             watchListFile = Path.Combine(root, "ACLog", "WatchList.txt");
-            File.WriteAllText(watchListFile, "K1ABC, \"Met at Dayton, 2019\"\n\nW1AW,ARRL HQ\n");
+            File.WriteAllText(watchListFile, "K1ABC, \"Met at Dayton, 2019\"\n\nK2XYZ\nW1AW,ARRL HQ\n");
             WatchList.OpenWatchListFile();
         }
 
@@ -25,6 +25,7 @@ namespace ZalleDor
             Assert.Equal("ARRL HQ", WatchList.SearchWatchList("W1AW"));
             Assert.Equal("", WatchList.SearchWatchList("N0CALL"));
             Assert.True(WatchList.SearchWatchListBool("W1AW"));
+            Assert.True(WatchList.SearchWatchListBool("K2XYZ"));
             Assert.False(WatchList.SearchWatchListBool("N0CALL"));
         }
 
