@@ -49,7 +49,7 @@ namespace ZalleDor
             }
             catch (Exception ex)
             {
-                // The message is informational; a failed load leaves a partial list and carries
+                // The message is informational; a file that cannot be read leaves an empty list and carries
                 // on.
                 MessageBox.Show(ex.Message, "Error Opening Watch List", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
