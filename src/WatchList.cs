@@ -38,10 +38,10 @@ namespace ZalleDor
                     {
                         VariablesWatchListRecords Vars = new VariablesWatchListRecords();
                         // A line with no comma is a callsign with an empty note.
-                        List<string> oRecDelimiteRecsd = StringFunctions.ParseCommaDelimitedData(Rec);
+                        List<string> oRecFields = StringFunctions.ParseCommaDelimitedData(Rec);
                         ///Watchlist is commma delimited call, note
-                        Vars.Call = oRecDelimiteRecsd[0];
-                        Vars.Description = oRecDelimiteRecsd.Count > 1 ? oRecDelimiteRecsd[1] : "";
+                        Vars.Call = oRecFields[0];
+                        Vars.Description = oRecFields.Count > 1 ? oRecFields[1] : "";
                         WatchListRecords.WatchlistRecords.Add(Vars);
                     }
                 }
