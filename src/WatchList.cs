@@ -15,13 +15,13 @@ namespace ZalleDor
         /// </summary>
         public static void OpenWatchListFile()
         {
-            string UFolder = ZalleDor.MainWorker.userPathSettings;
+            string UFolder = MainWorker.userPathSettings;
             // Only the first "ARRL-Int-DX" in the settings path matters in practice; any
             // occurrence is swapped so the file is read from the ACLog folder.
             UFolder = UFolder.Replace("ARRL-Int-DX", "ACLog");
             // A missing folder returns before the clear below, so records from an earlier load
             // stay in place.
-            if (!ZalleDor.ApplicationPath.DirectoryExists(UFolder)) return;
+            if (!ApplicationPath.DirectoryExists(UFolder)) return;
 
             UFolder = UFolder + "\\WatchList.txt";
 
@@ -31,7 +31,7 @@ namespace ZalleDor
                 // watch list rather than old entries.
                 WatchListRecords.WatchlistRecords.Clear();
 
-                if (ZalleDor.ApplicationPath.FileExists(UFolder))
+                if (ApplicationPath.FileExists(UFolder))
                 {
                     List<string> oFileRecs = FileFunctions.ReadAsciiFile(UFolder, true);
                     foreach (string Rec in oFileRecs)
