@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace ZalleDor
 {
     /// <summary>
-    /// Static class to open. process, and search watchlist records for a callsign
+    /// Static class to open, process, and search watchlist records for a callsign
     /// </summary>
     public static class WatchList
     {
@@ -39,7 +39,7 @@ namespace ZalleDor
                         VariablesWatchListRecords Vars = new VariablesWatchListRecords();
                         // A line with no comma is a callsign with an empty note.
                         List<string> oRecFields = StringFunctions.ParseCommaDelimitedData(Rec);
-                        ///Watchlist is commma delimited call, note
+                        // Watchlist is comma delimited call, note
                         Vars.Call = oRecFields[0];
                         Vars.Description = oRecFields.Count > 1 ? oRecFields[1] : "";
                         WatchListRecords.WatchlistRecords.Add(Vars);
